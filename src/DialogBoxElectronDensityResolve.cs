@@ -109,75 +109,86 @@ namespace ObriTra
             int IncrementalPosition = 0;
 
             // An entry exactly equal to zero is skipped, so its button keeps its designer text
-            // "Neff1" and adds no width. This test must stay the mirror of the hide test in
-            // InitialHideButtons, or a visible button would sit outside the computed width.
+            // "Neff1" and adds no width; each shown button moves to the next free slot. This test
+            // must stay the mirror of the hide test in InitialHideButtons, or a visible button
+            // would sit outside the computed width.
             if (MyVariables.Neff_Itpl[0, MyVariables.Neff_EnergyMarker] != 0)
             {
                 // With "##.######" at most six decimals are shown and trailing zeros are dropped.
                 // A value below one shows no leading zero, so 0.5 appears as ".5". The stored
                 // value keeps full precision.
                 buttonDialogBoxElectronDensityResolve_Neff1.Text = MyVariables.Neff_Itpl[0, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff1.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[1, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff2.Text = MyVariables.Neff_Itpl[1, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff2.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[2, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff3.Text = MyVariables.Neff_Itpl[2, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff3.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[3, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff4.Text = MyVariables.Neff_Itpl[3, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff4.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[4, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff5.Text = MyVariables.Neff_Itpl[4, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff5.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[5, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff6.Text = MyVariables.Neff_Itpl[5, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff6.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[6, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff7.Text = MyVariables.Neff_Itpl[6, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff7.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[7, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff8.Text = MyVariables.Neff_Itpl[7, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff8.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[8, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff9.Text = MyVariables.Neff_Itpl[8, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff9.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             if (MyVariables.Neff_Itpl[9, MyVariables.Neff_EnergyMarker] != 0)
             {
                 buttonDialogBoxElectronDensityResolve_Neff10.Text = MyVariables.Neff_Itpl[9, MyVariables.Neff_EnergyMarker].ToString("##.######");
+                buttonDialogBoxElectronDensityResolve_Neff10.Left = 10 + IncrementalPosition;
                 IncrementalPosition = IncrementalPosition + 126;
             }
 
             // Width is 40 plus 126 per shown button, e.g. three non-zero candidates give 40 + 378
             // = 418. The 126 step matches the designer layout, where each button is 120 wide and
-            // starts 126 after the previous one. Visible buttons keep their designer positions, so
-            // the width only fits them when the non-zero entries come first in the row.
+            // starts 126 after the previous one; the shown buttons were moved side by side above,
+            // so the width fits them whichever entries are zero.
             Size = new Size(40 + IncrementalPosition, 95);
         }
 

@@ -46,6 +46,7 @@ namespace ObriTra.Tests
         {
             SetCandidates(2.5, 0, 0.125, 0, 11.75);
             bool[] visible = new bool[11];
+            bool[] inside = new bool[11];
             string[] texts = new string[11];
             int width = 0;
 
@@ -58,6 +59,7 @@ namespace ObriTra.Tests
                 for (int number = 1; number <= 10; number++)
                 {
                     visible[number] = NeffButton(shown, number).Visible;
+                    inside[number] = shown.ClientRectangle.Contains(NeffButton(shown, number).Bounds);
                     texts[number] = NeffButton(shown, number).Text;
                 }
             });
@@ -66,6 +68,7 @@ namespace ObriTra.Tests
             for (int number = 1; number <= 10; number++)
             {
                 Assert.Equal(number == 1 || number == 3 || number == 5, visible[number]);
+                Assert.True(!visible[number] || inside[number], "button " + number + " lies outside the dialog");
             }
             Assert.Equal("2.5", texts[1]);
             Assert.Equal(".125", texts[3]);
